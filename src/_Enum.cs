@@ -126,6 +126,25 @@ public enum eFloorTypeA
     e101_IventF=101
 }
 
+/// <summary>
+/// Map chip codes read from the floor files; walls and floors share the numbers.
+/// </summary>
+public enum eTexType
+{
+	e0_No = 0,
+	e1_NomalW = 1,
+	e1_DownStep = 1,
+	e2_Door = 2,
+	e2_UpStep = 2,
+	e3_InvisibleDoor = 3,
+	e3_Pit = 3,
+	e4_GofULtoDR = 4,
+	e5_GofDRtoUL = 5,
+	e6_PitSlow = 6,
+	e7_PitAbySS = 7,
+	e28_CountSelect = 28,
+}
+
 public enum eHealth
 {
     e000_ok,

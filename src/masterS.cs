@@ -5481,7 +5481,7 @@ public class masterS : MonoBehaviour {
 	{
 		switch(sav2_edl)
 		{
-		case eDifficultyLevel.e000_easy:damage_l/=2;break;
+		case eDifficultyLevel.e001_Easy:damage_l/=2;break;
 		}
 		return damage_l;
 	}

@@ -538,7 +538,7 @@ public class monsterCore1 : MonoBehaviour {
 			}
 			break;
 		case eMagicEffect.e007_RecoverPetrf:
-			if( (int)eh[i1] <= (int)eHealth.e004_petrf){
+			if( (int)eh[i1] <= (int)eHealth.e004_petrif){
 				eh[i1] = eHealth.e000_ok;
 			}
 			break;
@@ -579,7 +579,7 @@ public class monsterCore1 : MonoBehaviour {
 		eDifficultyLevel edl = al_sMt.sav2_edl;
 		switch( edl )
 		{
-		case eDifficultyLevel.e000_easy:
+		case eDifficultyLevel.e001_Easy:
 			if( Random.Range( 0 , 100 ) + 20 >= 100)
 			{
 				re1 = true;
@@ -614,7 +614,7 @@ public class monsterCore1 : MonoBehaviour {
 		eDifficultyLevel edl = al_sMt.sav2_edl;
 		switch( edl )
 		{
-		case eDifficultyLevel.e000_easy:
+		case eDifficultyLevel.e001_Easy:
 			if( Random.Range( 0 , 100 ) + 20 >= 100)
 			{
 				re1 = true;
@@ -777,7 +777,7 @@ public class monsterCore1 : MonoBehaviour {
 		eDifficultyLevel edl = al_sMt.sav2_edl;
 		switch( edl )
 		{
-		case eDifficultyLevel.e000_easy:
+		case eDifficultyLevel.e001_Easy:
 			set_BattleTargetFrontShift(i1);	
 			set_Taget_settedBattleActFirst( i1 ,eMagicTarget.e004_enemy_one );
 			break;
@@ -865,7 +865,7 @@ public class monsterCore1 : MonoBehaviour {
 		eDifficultyLevel edl = al_sMt.sav2_edl;
 		switch( edl )
 		{
-		case eDifficultyLevel.e000_easy:
+		case eDifficultyLevel.e001_Easy:
 			
 			set_BattleTargetFrontShift(i1);	
 			
@@ -891,7 +891,7 @@ public class monsterCore1 : MonoBehaviour {
 		eDifficultyLevel edl = al_sMt.sav2_edl;
 		switch( edl )
 		{
-		case eDifficultyLevel.e000_easy:
+		case eDifficultyLevel.e001_Easy:
 			
 			set_BattleTargetFrontShift(i1);	
 			

@@ -187,7 +187,7 @@ public class windowStatus1 : MonoBehaviour {
             else if (this.al_sMt.al_ib.ic[(int)cc1.sav_having[cnt].eil].get_EquipClass(cc1.sav_ecc) == false
                         && this.al_sMt.al_ib.ic[(int)cc1.sav_having[cnt].eil].eitA != eItemTypeA.e010_useMagic
                         && this.al_sMt.al_ib.ic[(int)cc1.sav_having[cnt].eil].eitA != eItemTypeA.e011_useSpecial
-                        && cc1.sav_having[cnt].eil != eItemList.i00_noneItem)
+                        && cc1.sav_having[cnt].eil != eItemList.e000_No)
             {
                 this.t_itemEquip.text += "X";
             }

@@ -1,0 +1,65 @@
+// Test helper: a game on its own copy of the data folder, driven through the host's scene.
+using System.IO;
+using UnityEngine;
+
+public class Play
+{
+	public Host host;
+	public masterS m;
+	public string dir;
+
+	/// A fresh copy of Assets (maps and exported floors); the same dir again starts the game anew.
+	public Play(bool debug = false, string dir_l = null, int seed = 1)
+	{
+		dir = dir_l ?? NewDir();
+		Random.InitState(seed);
+		host = new Host(dir, debug);
+		m = host.master;
+		host.Frames(1);
+	}
+
+	public static string Repo()
+	{
+		string d = System.AppContext.BaseDirectory;
+		while (!File.Exists(Path.Combine(d, "Game.csproj"))) { d = Path.GetDirectoryName(d); }
+		return d;
+	}
+
+	public static string NewDir()
+	{
+		string d = Path.Combine(Path.GetTempPath(), "gametest-" + System.Guid.NewGuid().ToString("N"));
+		string src = Path.Combine(Repo(), "Assets");
+		foreach (string f in Directory.GetFiles(src, "*", SearchOption.AllDirectories))
+		{
+			string t = Path.Combine(d, Path.GetRelativePath(src, f));
+			Directory.CreateDirectory(Path.GetDirectoryName(t));
+			File.Copy(f, t);
+		}
+		Directory.CreateDirectory(Path.Combine(d, "StreamingAssets"));
+		return d;
+	}
+
+	public string Keys(string keys) { host.Keys(keys); return host.Screen(); }
+	public charaCore1 Pc(int i) { return m.al_cb.s_charaPC[i]; }
+	public charaCore1 Team(int slot) { return m.al_cb.s_charaPC[m.i_pcTeam[slot]]; }
+
+	/// From the title: skip the intro and start.
+	public Play Start() { Keys("a a"); return this; }
+
+	/// From the town menu (cursor on the guild): the first n of the guild join the party.
+	public Play Party(int n)
+	{
+		Keys("a a");
+		for (int i = 0; i < n; i++) { Keys("a"); }
+		Keys("b b");
+		return this;
+	}
+
+	/// From the town with a party: into the maze, through the camp, to walking.
+	public Play Maze()
+	{
+		m.debug_noEncountF = true;
+		Keys("down down down down down a wait b");
+		return this;
+	}
+}
