@@ -1,5 +1,6 @@
 // Test helper: a game on its own copy of the data folder, driven through the host's scene.
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 
 public class Play
@@ -40,6 +41,14 @@ public class Play
 	}
 
 	public string Keys(string keys) { host.Keys(keys); return host.Screen(); }
+	public T Win<T>() where T : Component
+	{
+		foreach (FieldInfo f in typeof(windowTop).GetFields())
+		{
+			if (f.GetValue(host.windowTop.GetComponent<windowTop>()) is GameObject g && g.GetComponent<T>() != null) { return g.GetComponent<T>(); }
+		}
+		return null;
+	}
 	public charaCore1 Pc(int i) { return m.al_cb.s_charaPC[i]; }
 	public charaCore1 Team(int slot) { return m.al_cb.s_charaPC[m.i_pcTeam[slot]]; }
 
