@@ -455,6 +455,8 @@ public class mapDatM1C : MonoBehaviour {
 				s_mapDC2[X,Y].flugBNum	=		(int)binaryReader.ReadInt32();
 				s_mapDC2[X,Y].iventNum	=		(int)binaryReader.ReadInt32();
 				s_mapDC2[X,Y].al_iventObjF	=		(bool)binaryReader.ReadBoolean();
+				// テキストから読む時と同じく、前の階のフラグを残さない
+				s_mapDC2[X,Y].doFlug	=		true;
 			}
 		}
 

@@ -64,6 +64,19 @@ public class Play
 		return this;
 	}
 
+	/// Puts the walking party on a square of a floor, as a step there would leave it, without the
+	/// square's event starting.
+	public void Place(int floor, int x, int y, eMcDirection d)
+	{
+		m.al_nowMCFloor = m.al_oldMCFloor = m.al_backMCFloor = floor;
+		m.al_nowMCPosX = m.al_oldMCPosX = m.al_backMCPosX = x;
+		m.al_nowMCPosY = m.al_oldMCPosY = m.al_backMCPosY = y;
+		m.al_emd = m.al_old_emd = d;
+		m.al_mdm1c.update_Floor(floor);
+	}
+
+	public static itemHave Item(eItemList e, bool reveal = true) { itemHave h; h.eil = e; h.revealF = reveal; return h; }
+
 	/// From the town with a party: into the maze, through the camp, to walking.
 	public Play Maze()
 	{
