@@ -413,7 +413,7 @@ public class masterS : MonoBehaviour {
 		case ePhase.e015_Ending1:					do_playBGM_Ending();phaseTop_Ending1();					break;
 
 
-		case ePhase.e501_Dungeon1:					do_playBGM_Dangeon_Intro();phaseTop_Dungeon1(); break;
+		case ePhase.e501_Dungeon1:					do_playBGM_Dangeon_Midst();phaseTop_Dungeon1(); break;
 		case ePhase.e502_DungeonIn1:									phaseTop_DungeonIn1();		break;
 		case ePhase.e503_Dungeon_ouchA:case ePhase.e504_Dungeon_ouchB:	phaseTop_Dungeon_ouch();	break;
 		case ePhase.e505_Dungeon_IventStart:							phaseTop_Dungeon_IventStart();	break;
