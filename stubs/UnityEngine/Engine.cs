@@ -9,8 +9,6 @@ namespace UnityEngine
 		public static void InitState(int seed) { r = new System.Random(seed); }
 		/// The upper bound is excluded; an empty range gives min.
 		public static int Range(int min, int max) { return max <= min ? min : r.Next(min, max); }
-		/// The upper bound is included.
-		public static float Range(float min, float max) { return min + (float)r.NextDouble() * (max - min); }
 	}
 
 	public static class Mathf

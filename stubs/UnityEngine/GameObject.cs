@@ -11,7 +11,6 @@ namespace UnityEngine
 		bool active = true;
 		internal bool inScene;
 
-		public GameObject() : this("New Game Object") { }
 		/// A new object is in the scene; Scene.MakePrefab takes a template out of it.
 		public GameObject(string name_l)
 		{
@@ -111,6 +110,5 @@ namespace UnityEngine
 		public float x;
 		public float y;
 		public float z;
-		public Vector3(float x_l, float y_l, float z_l) { x = x_l; y = y_l; z = z_l; }
 	}
 }
