@@ -803,7 +803,7 @@ public class charaCore1 : MonoBehaviour {
 		}
 		return true;
 	}
-	// 武器1本で1+At回ふる。命中はモンスターと同じ式で、L.V.+Stをモンスターのレベルの代わりに使う
+	// 1+At回ふる（戦士・侍・君主・忍者は5L.V.ごとに+1）。命中はモンスターと同じ式で、L.V.+Stをモンスターのレベルの代わりに使う。力16から1ずつダメージ+1
 	bool do_settedFightSecond(ref int count_l)
 	{
 		if (count_l >= al_sMt.al_chAtkedNum) {
@@ -826,6 +826,12 @@ public class charaCore1 : MonoBehaviour {
 			val2 = 0;
 		}
 		int val4 = 19 - val2;
+		if (sav_ecc == eChaClass.e000_Fighter || sav_ecc == eChaClass.e005_Samurai || sav_ecc == eChaClass.e006_Lord || sav_ecc == eChaClass.e007_Ninjya) {
+			at1 += sav_lv / 5;
+		}
+		if (sav_str > 15) {
+			dAdd += sav_str - 15;
+		}
 		int suc1 = 0;
 		for (int i1 = 0; i1 < 1 + at1; i1++) {
 			if (Random.Range (0, 20) + val4 >= 20) {

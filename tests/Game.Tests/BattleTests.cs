@@ -95,7 +95,7 @@ public class BattleTests
 	{
 		Play p = Battle.DebugParty(7, 0);
 		p.Team(0).sav_ecc = eChaClass.e003_Thief;
-		p.Place(-2, 4, 2, eMcDirection.e002_Le);
+		p.Place(-2, 3, 2, eMcDirection.e001_Up);
 		p.Keys("up a a");
 		foreach (monsterCore1 mc in p.m.al_mob.s_monC1) { mc.set_allDeath(); }
 		Battle.Command(p, 3);
@@ -127,7 +127,7 @@ public class BattleTests
 	{
 		Play p = Battle.DebugParty(7, 0);
 		p.m.sav2_edl = eDifficultyLevel.e000_1stHard;
-		p.Place(-2, 4, 2, eMcDirection.e002_Le);
+		p.Place(-2, 3, 2, eMcDirection.e001_Up);
 		p.Keys("up a a");
 		foreach (monsterCore1 mc in p.m.al_mob.s_monC1) { mc.set_allDeath(); }
 		Battle.Command(p, 3);

@@ -70,9 +70,9 @@ public class EventTests
 	public void LetterEventsFightTheirMonsterAndFindTheirItemOnce()
 	{
 		Play p = Walking();
-		Assert.True(p.m.al_mdm1c.s_mapDC2[5, 0].al_iventObjF);
+		Assert.True(p.m.al_mdm1c.s_mapDC2[4, 3].al_iventObjF);
 		Assert.False(p.m.al_ivb.get_iventObjF(-2, 27));
-		p.Place(-2, 4, 2, eMcDirection.e002_Le);
+		p.Place(-2, 3, 2, eMcDirection.e001_Up);
 		p.Keys("up a");
 		Assert.Equal(ePhase.e602_BattleYuukouteki, p.m.al_ep);
 		Assert.Equal(eMonsterTypeA.e092_2F_boss_keyOf2F, p.m.al_mob.s_monC1[0].emta);
@@ -81,13 +81,13 @@ public class EventTests
 		p.Keys("down up");
 		Assert.Equal(ePhase.e501_Dungeon1, p.m.al_ep);
 
-		p.Place(-3, 2, 2, eMcDirection.e004_Ri);
+		p.Place(-3, 1, 2, eMcDirection.e004_Ri);
 		p.Team(0).get_NewItem(Play.Item(eItemList.e096_keyOf3F));
 		string s = p.Keys("a");
 		Assert.Contains("？かぎをみつけた", s);
 		p.Keys("a");
 		Assert.True(p.m.al_cb.cheack_doYouHaveTheItem_party(eItemList.e093_keyOfCupper));
-		p.Place(-3, 3, 2, eMcDirection.e004_Ri);
+		p.Place(-3, 2, 2, eMcDirection.e004_Ri);
 		p.m.al_iventStartF = true;
 		p.host.Frames(3);
 		Assert.Equal(ePhase.e501_Dungeon1, p.m.al_ep);
