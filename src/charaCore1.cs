@@ -464,32 +464,31 @@ public class charaCore1 : MonoBehaviour {
 	}
 
 	//----------------------------------------------------キャラ作成と転職--------
-	void set_BasicParam(eChaRase ecr_l, int str_l, int int_l, int pie_l, int vit_l, int agl_l, int luk_l)
+	// 種族の基本値（力・知恵・信仰心・生命力・すばやさ・運の順）
+	static readonly int[,] raceParam = {
+		{ 8, 8, 5, 8, 8, 9 },
+		{ 7, 10, 10, 6, 9, 6 },
+		{ 10, 7, 10, 10, 5, 6 },
+		{ 7, 7, 10, 8, 10, 7 },
+		{ 5, 7, 7, 6, 10, 15 },
+	};
+	void set_BasicParam(eChaRase ecr_l)
 	{
 		sav_ecr = ecr_l;
-		sav_str = str_l;
-		sav_int = int_l;
-		sav_pie = pie_l;
-		sav_vit = vit_l;
-		sav_agl = agl_l;
-		sav_luk = luk_l;
+		sav_str = getBasicParam2 (eChaParam.e00_str);
+		sav_int = getBasicParam2 (eChaParam.e01_int);
+		sav_pie = getBasicParam2 (eChaParam.e02_pie);
+		sav_vit = getBasicParam2 (eChaParam.e03_vit);
+		sav_agl = getBasicParam2 (eChaParam.e04_agl);
+		sav_luk = getBasicParam2 (eChaParam.e05_luk);
 	}
-	public void set_BasicParamHuman(){	set_BasicParam (eChaRase.e000_Normal, 8, 8, 5, 8, 8, 9);	}
-	public void set_BasicParamElf(){	set_BasicParam (eChaRase.e001_Elf, 7, 10, 10, 6, 9, 6);	}
-	public void set_BasicParamDwarf(){	set_BasicParam (eChaRase.e002_Dwarf, 10, 7, 10, 10, 5, 6);	}
-	public void set_BasicParamGnorm(){	set_BasicParam (eChaRase.e003_Gnorm, 7, 7, 10, 8, 10, 7);	}
-	public void set_BasicParamHobbit(){	set_BasicParam (eChaRase.e004_Hobbit, 5, 7, 7, 6, 10, 15);	}
-	// 種族の基本値
-	public int getBasicParam2(eChaParam ecp_l)
-	{
-		int[] p1 = { 8, 8, 5, 8, 8, 9 };
-		switch (sav_ecr) {
-		case eChaRase.e001_Elf:		p1 = new int[] { 7, 10, 10, 6, 9, 6 };	break;
-		case eChaRase.e002_Dwarf:	p1 = new int[] { 10, 7, 10, 10, 5, 6 };	break;
-		case eChaRase.e003_Gnorm:	p1 = new int[] { 7, 7, 10, 8, 10, 7 };	break;
-		case eChaRase.e004_Hobbit:	p1 = new int[] { 5, 7, 7, 6, 10, 15 };	break;
-		}
-		return p1 [(int)ecp_l];
+	public void set_BasicParamHuman(){	set_BasicParam (eChaRase.e000_Normal);	}
+	public void set_BasicParamElf(){	set_BasicParam (eChaRase.e001_Elf);	}
+	public void set_BasicParamDwarf(){	set_BasicParam (eChaRase.e002_Dwarf);	}
+	public void set_BasicParamGnorm(){	set_BasicParam (eChaRase.e003_Gnorm);	}
+	public void set_BasicParamHobbit(){	set_BasicParam (eChaRase.e004_Hobbit);	}
+	public int getBasicParam2(eChaParam ecp_l){
+		return raceParam [(int)sav_ecr, (int)ecp_l];
 	}
 	public int getMaxParam2(eChaParam ecp_l){
 		return 18;
@@ -561,12 +560,7 @@ public class charaCore1 : MonoBehaviour {
 	{
 		sav_lv = 1;
 		sav_exp = 0;
-		sav_str = getBasicParam2 (eChaParam.e00_str);
-		sav_int = getBasicParam2 (eChaParam.e01_int);
-		sav_pie = getBasicParam2 (eChaParam.e02_pie);
-		sav_vit = getBasicParam2 (eChaParam.e03_vit);
-		sav_agl = getBasicParam2 (eChaParam.e04_agl);
-		sav_luk = getBasicParam2 (eChaParam.e05_luk);
+		set_BasicParam (sav_ecr);
 		sav_equipWeapon = sav_equipArmor = sav_equipShield = sav_equipHelmet = sav_equipAccessory = -1;
 	}
 	public string getClassNameT(){

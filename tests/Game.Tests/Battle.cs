@@ -39,6 +39,17 @@ public static class Battle
 		return p.Maze();
 	}
 
+	/// The floor -2 boss falls at once; the party defends and comes to its chest (the 2F key).
+	public static void ToBossChest(Play p)
+	{
+		p.Place(-2, 3, 2, eMcDirection.e001_Up);
+		p.Keys("up a a");
+		foreach (monsterCore1 mc in p.m.al_mob.s_monC1) { mc.set_allDeath(); }
+		Command(p, 3);
+		Command(p, 3);
+		p.Keys("wait a wait a");
+	}
+
 	/// Plays the turn's messages until the next command round or the win.
 	public static string PlayOut(Play p)
 	{

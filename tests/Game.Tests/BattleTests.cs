@@ -95,12 +95,7 @@ public class BattleTests
 	{
 		Play p = Battle.DebugParty(7, 0);
 		p.Team(0).sav_ecc = eChaClass.e003_Thief;
-		p.Place(-2, 3, 2, eMcDirection.e001_Up);
-		p.Keys("up a a");
-		foreach (monsterCore1 mc in p.m.al_mob.s_monC1) { mc.set_allDeath(); }
-		Battle.Command(p, 3);
-		Battle.Command(p, 3);
-		p.Keys("wait a wait a");
+		Battle.ToBossChest(p);
 		Assert.Equal(masterS.eExpGetPhase.e005_treasureWhatDo, p.m.al_phase_BattleExpGet);
 		eTreasureTrapA trap = p.m.al_ettACollect_BattleExpGet;
 		bool setOff = false;
@@ -127,12 +122,7 @@ public class BattleTests
 	{
 		Play p = Battle.DebugParty(7, 0);
 		p.m.sav2_edl = eDifficultyLevel.e000_1stHard;
-		p.Place(-2, 3, 2, eMcDirection.e001_Up);
-		p.Keys("up a a");
-		foreach (monsterCore1 mc in p.m.al_mob.s_monC1) { mc.set_allDeath(); }
-		Battle.Command(p, 3);
-		Battle.Command(p, 3);
-		p.Keys("wait a wait a");
+		Battle.ToBossChest(p);
 		p.m.al_ettACollect_BattleExpGet = eTreasureTrapA.e004_ExplodingBox;
 		int hp = p.Team(1).get_hpNow();
 		string s = p.Keys("down down down a a");

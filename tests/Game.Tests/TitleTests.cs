@@ -40,4 +40,12 @@ public class TitleTests
 		Assert.True(q.m.sav_fpsDrawF);
 		Assert.True(q.m.al_keyC.reflectAxisF_UD1P);
 	}
+
+	[Fact]
+	public void EscQuitsThroughTheMaster()
+	{
+		Play p = new Play().Start();
+		p.Keys("esc");
+		Assert.True(UnityEngine.Application.isQuitting);
+	}
 }
