@@ -125,7 +125,7 @@ public class charaBox : MonoBehaviour {
 		
 	}
 	/// <summary>
-	/// Applies the effect to each target from count_l until one resists; count_l is left on that
+	/// Applies the effect to each target from count_l until one takes it; count_l is left on that
 	/// target, or set to al_chAtkedNum once all targets are checked, in which case deathF stays
 	/// false.
 	/// </summary>
@@ -144,7 +144,7 @@ public class charaBox : MonoBehaviour {
 					//発動しても効果が出なかったら、カウントして帰還。
 					count_l = startCount;
 					// Pushes the index past the end to leave the loop right after the target that
-					// resisted.
+					// took the effect.
 					startCount = al_sMt.i_chAtked1.Length +10;
 				}
 
@@ -157,7 +157,7 @@ public class charaBox : MonoBehaviour {
 			}
 
 		}
-		// Reached only when a target resisted; deathF tells whether that target is now dead.
+		// Reached only when a target took the effect; deathF tells whether that target is now dead.
 		if(s_charaPC[defensePc].cheack_live() == false){
 			deathF = true;
 		}
