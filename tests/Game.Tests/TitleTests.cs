@@ -48,4 +48,18 @@ public class TitleTests
 		p.Keys("esc");
 		Assert.True(UnityEngine.Application.isQuitting);
 	}
+
+	// keyController repeats a held direction: at once, after 30 frames, then every 12.
+	[Fact]
+	public void HoldingADirectionRepeatsTheCursor()
+	{
+		Play p = new Play().Start();
+		UnityEngine.Input.SetAxis("Vertical", -1f);
+		p.host.Frames(44);
+		Assert.Equal(3, p.m.al_kasolNowA);
+		p.host.Frames(12);
+		UnityEngine.Input.SetAxis("Vertical", 0f);
+		p.host.Frames(30);
+		Assert.Equal(4, p.m.al_kasolNowA);
+	}
 }
