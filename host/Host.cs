@@ -143,15 +143,13 @@ public class Host
 			GameObject g = w.gameObject;
 			if (!g.activeInHierarchy) { continue; }
 			sb.Append("== ").Append(g.name).Append(" ==\n");
-			foreach (Component c in new[] { g.GetComponent<MonoBehaviour>() })
+			MonoBehaviour c = g.GetComponent<MonoBehaviour>();
+			if (c == null) { continue; }
+			foreach (FieldInfo f in c.GetType().GetFields())
 			{
-				if (c == null) { continue; }
-				foreach (FieldInfo f in c.GetType().GetFields())
+				if (f.FieldType == typeof(Text) && f.GetValue(c) is Text t && t.gameObject.activeInHierarchy && t.text.Trim().Length > 0)
 				{
-					if (f.FieldType == typeof(Text) && f.GetValue(c) is Text t && t.gameObject.activeInHierarchy && t.text.Trim().Length > 0)
-					{
-						sb.Append(t.text.TrimEnd('\n')).Append('\n');
-					}
+					sb.Append(t.text.TrimEnd('\n')).Append('\n');
 				}
 			}
 		}

@@ -490,6 +490,7 @@ public class charaCore1 : MonoBehaviour {
 	public int getBasicParam2(eChaParam ecp_l){
 		return raceParam [(int)sav_ecr, (int)ecp_l];
 	}
+	// どの能力値も18まで
 	public int getMaxParam2(eChaParam ecp_l){
 		return 18;
 	}
