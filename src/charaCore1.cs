@@ -736,47 +736,42 @@ public class charaCore1 : MonoBehaviour {
 		}
 		return 0;
 	}
+	// たたかうは敵1体、ディスペルは敵1グループを呪文と同じく選ぶ
 	public void do_settedBattleActFirst()
 	{
 		al_sMt.al_chAtkedNum = 0;
+		eMagicTarget emt1 = al_settedMagic.emt;
 		switch (al_actA) {
-		case eChActA.e001_fight:
+		case eChActA.e001_fight:	emt1 = eMagicTarget.e004_enemy_one;	break;
+		case eChActA.e003_dispel:	emt1 = eMagicTarget.e005_enemy_group;	break;
+		case eChActA.e005_item:
+			al_settedItemName = getHavingItemName (al_settedItemNum);
+			do_itemBreak ();
+			break;
+		case eChActA.e002_magic:	break;
+		default:	return;
+		}
+		switch (emt1) {
+		case eMagicTarget.e000_me:
+			add_AtkedList (charaNum);
+			break;
+		case eMagicTarget.e001_friend_one:
+			add_AtkedList (al_act_tagetNum);
+			break;
+		case eMagicTarget.e002_friend_group:
+		case eMagicTarget.e003_friend_All:
+			update_AtkedListT_GroupAll_forMons ();
+			break;
+		case eMagicTarget.e004_enemy_one:
 			al_act_tagetNum = get_liveMonsGroup (al_act_tagetNum);
 			al_sMt.al_mob.s_monC1 [al_act_tagetNum].update_AtkedListT_One_forPC ();
 			break;
-		case eChActA.e003_dispel:
+		case eMagicTarget.e005_enemy_group:
 			al_act_tagetNum = get_liveMonsGroup (al_act_tagetNum);
 			al_sMt.al_mob.s_monC1 [al_act_tagetNum].update_AtkedListT_Group_forPC ();
 			break;
-		case eChActA.e002_magic:
-		case eChActA.e005_item:
-			if (al_actA == eChActA.e005_item) {
-				al_settedItemName = getHavingItemName (al_settedItemNum);
-				do_itemBreak ();
-			}
-			switch (al_settedMagic.emt) {
-			case eMagicTarget.e000_me:
-				add_AtkedList (charaNum);
-				break;
-			case eMagicTarget.e001_friend_one:
-				add_AtkedList (al_act_tagetNum);
-				break;
-			case eMagicTarget.e002_friend_group:
-			case eMagicTarget.e003_friend_All:
-				update_AtkedListT_GroupAll_forMons ();
-				break;
-			case eMagicTarget.e004_enemy_one:
-				al_act_tagetNum = get_liveMonsGroup (al_act_tagetNum);
-				al_sMt.al_mob.s_monC1 [al_act_tagetNum].update_AtkedListT_One_forPC ();
-				break;
-			case eMagicTarget.e005_enemy_group:
-				al_act_tagetNum = get_liveMonsGroup (al_act_tagetNum);
-				al_sMt.al_mob.s_monC1 [al_act_tagetNum].update_AtkedListT_Group_forPC ();
-				break;
-			case eMagicTarget.e006_enemy_All:
-				al_sMt.al_mob.update_AtkedListTConnect_All_forPC ();
-				break;
-			}
+		case eMagicTarget.e006_enemy_All:
+			al_sMt.al_mob.update_AtkedListTConnect_All_forPC ();
 			break;
 		}
 	}

@@ -1,4 +1,4 @@
-// Stands in for the Unity engine: GameObject, Transform and Vector3, and the scene that runs them.
+// Stands in for the Unity engine: GameObject, Transform and Vector3.
 using System.Collections.Generic;
 
 namespace UnityEngine
