@@ -8,6 +8,8 @@ namespace UnityEngine
 	{
 		internal static readonly List<GameObject> objects = new List<GameObject>();
 		internal static readonly List<AudioSource> sources = new List<AudioSource>();
+		/// What the console has logged: exceptions thrown by a script's Awake, Start or Update.
+		public static readonly List<System.Exception> logged = new List<System.Exception>();
 		static readonly Dictionary<System.Type, MethodInfo[]> methods = new Dictionary<System.Type, MethodInfo[]>();
 
 		/// Starts an empty scene.
@@ -88,7 +90,8 @@ namespace UnityEngine
 			}
 			if (ms[which] == null) { return; }
 			try { ms[which].Invoke(m, null); }
-			catch (TargetInvocationException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw(); }
+			// As Unity's console: the exception is written with its stack, and the frame goes on.
+			catch (TargetInvocationException e) { logged.Add(e.InnerException); System.Console.Error.WriteLine(e.InnerException); }
 		}
 	}
 }

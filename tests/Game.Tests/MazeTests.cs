@@ -70,6 +70,19 @@ public class MazeTests
 		Assert.Same(first, p.Team(1));
 	}
 
+	// masterS reads the empty pick-up list at the cursor -1: the scene logs it and plays on, as Unity does.
+	[Fact]
+	public void AFaultInAScriptIsLoggedAndTheGamePlaysOn()
+	{
+		Play p = new Play().Start().Party(1);
+		p.m.debug_noEncountF = true;
+		p.Keys("down down down down down a wait down down down a a");
+		Assert.IsType<System.IndexOutOfRangeException>(Assert.Single(UnityEngine.Scene.logged));
+		UnityEngine.Scene.logged.Clear();
+		p.Keys("b");
+		Assert.Equal(ePhase.e301_Camp1, p.m.al_ep);
+	}
+
 	[Fact]
 	public void ResumeFindsThePartyWhereItWasLeft()
 	{

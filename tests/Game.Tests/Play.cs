@@ -3,8 +3,25 @@ using System.IO;
 using System.Reflection;
 using UnityEngine;
 
+[assembly: Play.AfterEachTest]
+
 public class Play
 {
+	static readonly System.Collections.Generic.List<string> dirs = new System.Collections.Generic.List<string>();
+
+	/// After each test: its data folders go, and it fails if a script threw in the scene (the host only logs it).
+	public class AfterEachTest : Xunit.Sdk.BeforeAfterTestAttribute
+	{
+		public override void After(MethodInfo methodUnderTest)
+		{
+			foreach (string d in dirs) { Directory.Delete(d, true); }
+			dirs.Clear();
+			System.Exception[] e = Scene.logged.ToArray();
+			Scene.logged.Clear();
+			Xunit.Assert.Empty(e);
+		}
+	}
+
 	public Host host;
 	public masterS m;
 	public string dir;
@@ -29,6 +46,7 @@ public class Play
 	public static string NewDir()
 	{
 		string d = Path.Combine(Path.GetTempPath(), "gametest-" + System.Guid.NewGuid().ToString("N"));
+		dirs.Add(d);
 		string src = Path.Combine(Repo(), "Assets");
 		foreach (string f in Directory.GetFiles(src, "*", SearchOption.AllDirectories))
 		{
