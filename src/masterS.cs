@@ -3486,10 +3486,13 @@ public class masterS : MonoBehaviour {
 		{
 			// After any move or turn: "back" takes the previous position and "old" takes the
 			// current one. nockBack_McPos uses "back" to undo the last step after a peaceful leave
-			// or an escape.
+			// or an escape. Right after init_McPos (old floor 0) "back" stays the square it set.
+			if(al_oldMCFloor!=0)
+			{
 			al_backMCPosX=al_oldMCPosX;
 			al_backMCPosY=al_oldMCPosY;
 			al_backMCFloor=al_oldMCFloor;
+			}
 			
 			al_oldMCPosX=al_nowMCPosX;
 			al_oldMCPosY=al_nowMCPosY;

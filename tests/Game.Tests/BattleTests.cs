@@ -91,6 +91,23 @@ public class BattleTests
 	}
 
 	[Fact]
+	public void FleeingTheFirstMazeFramesBattleLeavesThePartyOnTheEntrySquare()
+	{
+		Play p = new Play().Start().Party(1);
+		p.Keys("down down down down down a wait");
+		p.m.al_encountMonsF = true;
+		p.Keys("b wait");
+		Assert.Equal(ePhase.e603_BattleComandSel1, p.m.al_ep);
+		for (int i = 0; i < 10 && p.m.al_ep == ePhase.e603_BattleComandSel1; i++)
+		{
+			Battle.Command(p, 5);
+			Battle.PlayOut(p);
+		}
+		Assert.Equal(ePhase.e501_Dungeon1, p.m.al_ep);
+		Assert.Contains("[迷宮] B1F (0,0) 南", p.host.Screen());
+	}
+
+	[Fact]
 	public void TreasureChestInspectCalfoDisarmAndOpen()
 	{
 		Play p = Battle.DebugParty(7, 0);
