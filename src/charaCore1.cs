@@ -50,6 +50,7 @@ public class charaCore1 : MonoBehaviour {
 	public eChActA	al_actA;
 	public int		al_act_tagetNum;
 	magicCore1		al_settedMagic;
+	int				al_settedMagicLv;
 	int				al_settedItemNum = -1;
 	string			al_settedItemName = string.Empty;
 	int				al_speed;
@@ -106,7 +107,7 @@ public class charaCore1 : MonoBehaviour {
 	public void set_hpNow_atLoadOnly(int val_l){
 		hpNow = val_l;
 	}
-	// 生きている時だけ増減する。0になったら死亡。
+	// 生きている時だけ増減する。減って0になったら死亡。
 	public void addHpNow_LiveHealthOk(int val_l)
 	{
 		if (!cheack_live ()) {
@@ -116,7 +117,7 @@ public class charaCore1 : MonoBehaviour {
 		if (hpNow > sav_hpMax) {
 			hpNow = sav_hpMax;
 		}
-		if (hpNow <= 0) {
+		if (hpNow <= 0 && val_l < 0) {
 			hpNow = 0;
 			sav_health = eHealth.e005_dead;
 		}
@@ -390,7 +391,7 @@ public class charaCore1 : MonoBehaviour {
 	bool cheack_useTiming(magicCore1 mc1, eMagicUseTiming emut_l){
 		return mc1.emut == eMagicUseTiming.e000_fullTime || mc1.emut == emut_l;
 	}
-	// 覚えていて、そのレベルのM.P.が残っていれば1つ使う
+	// 覚えていて、そのレベルのM.P.が残っていれば決める。M.P.はとなえる時に1つ使う
 	public bool cheack_and_set_Magic(eMagicMPenum emmp_l, int i1, eMagicUseTiming emut_l)
 	{
 		magicCore1[] mc2 = al_sMt.al_mcb.get_MagicCore2 (emmp_l);
@@ -398,7 +399,7 @@ public class charaCore1 : MonoBehaviour {
 			|| !cheack_useTiming (mc2 [i1], emut_l)) {
 			return false;
 		}
-		sav_mpNow [(int)emmp_l]--;
+		al_settedMagicLv = (int)emmp_l;
 		al_settedMagic = mc2 [i1];
 		al_settedItemNum = -1;
 		return true;
@@ -748,7 +749,7 @@ public class charaCore1 : MonoBehaviour {
 			al_settedItemName = getHavingItemName (al_settedItemNum);
 			do_itemBreak ();
 			break;
-		case eChActA.e002_magic:	break;
+		case eChActA.e002_magic:	sav_mpNow [al_settedMagicLv]--;	break;
 		default:	return;
 		}
 		switch (emt1) {
@@ -913,8 +914,9 @@ public class charaCore1 : MonoBehaviour {
 			if (!cheack_live ()) {
 				break;
 			}
+			int hp1 = hpNow;
 			addHpNow_LiveHealthOk (val1);
-			return string.Empty + val1 + "かいふくした。";
+			return string.Empty + (hpNow - hp1) + "かいふくした。";
 		case eMagicEffect.e002_ACDown_forFriend:
 			al_addAC -= val1;
 			return "A.C.が" + val1 + "さがった。";

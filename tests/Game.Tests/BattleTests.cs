@@ -17,8 +17,8 @@ public class BattleTests
 		Battle.Command(p, 0);
 		p.Keys("a");
 		Battle.Command(p, 1);
-		p.Keys("a a");
-		Assert.Equal(mp - 1, p.Team(1).sav_mpNow[0]);
+		p.Keys("a b a a");
+		Assert.Equal(mp, p.Team(1).sav_mpNow[0]);
 		Assert.Equal(eChActA.e002_magic, p.Team(1).al_actA);
 		Battle.Command(p, 3);
 		Assert.Equal(eChActA.e004_defense, p.Team(2).al_actA);
@@ -30,6 +30,7 @@ public class BattleTests
 		Assert.Contains("をとなえた", said);
 		Assert.Contains("みをまもっている", said);
 		Assert.Contains("をつかった", said);
+		Assert.Equal(mp - 1, p.Team(1).sav_mpNow[0]);
 		Assert.True(p.Team(3).get_hpNow() > 1);
 
 		int[] exp = { p.Team(0).sav_exp, p.Team(1).sav_exp, p.Team(2).sav_exp, p.Team(3).sav_exp };

@@ -98,9 +98,9 @@ public class CharaRulesTests
 		Assert.False(c.cheack_and_set_Magic(eMagicMPenum.MLv1, 0, eMagicUseTiming.e002_camp));
 		Assert.True(c.cheack_and_set_Magic(eMagicMPenum.MLv1, 0, eMagicUseTiming.e001_Battle));
 		Assert.Equal("ディル", c.get_settedMagicCore1().name);
-		Assert.True(c.cheack_and_set_Magic(eMagicMPenum.MLv1, 2, eMagicUseTiming.e001_Battle));
-		Assert.False(c.cheack_and_set_Magic(eMagicMPenum.MLv1, 1, eMagicUseTiming.e001_Battle));
-		Assert.Equal(0, c.sav_mpNow[0]);
+		Assert.Equal(2, c.sav_mpNow[0]);
+		c.sav_mpNow[0] = 0;
+		Assert.False(c.cheack_and_set_Magic(eMagicMPenum.MLv1, 0, eMagicUseTiming.e001_Battle));
 
 		int n = 0, hp = 0, s = 0; bool got = false;
 		c.sav_exp = 4000;

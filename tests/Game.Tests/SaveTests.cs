@@ -58,12 +58,17 @@ public class SaveTests
 		Assert.Equal(ePhase.e202_SelMagic, p.m.al_ep);
 		p.Keys("right right right right right right right");
 		Assert.Equal(7, p.m.al_kasolNowB);
+		p.Keys("a b");
+		Assert.Equal(9, p.Team(0).sav_mpNow[7]);
 		p.Keys("a down a");
 		Assert.Equal(ePhase.e204_SelMagicResult, p.m.al_ep);
 		Assert.Equal(8, p.Team(0).sav_mpNow[7]);
 		Assert.Contains("マレルをとなえた", p.Keys("wait"));
 		Assert.True(p.Team(1).get_hpNow() > 1);
-		p.Keys("a left a");
+		p.Team(0).set_hpNow_atLoadOnly(500);
+		p.Keys("a right right right right right down a a");
+		Assert.Contains("ユリアは、62かいふくした", p.Keys("wait"));
+		p.Keys("a up left left left left left left a");
 		Assert.Equal(ePhase.e204_SelMagicResult, p.m.al_ep);
 		p.Keys("a a");
 		Assert.Equal(ePhase.e031_City1, p.m.al_ep);

@@ -173,6 +173,10 @@ public class TownTests
 		Assert.Equal(eHealth.e000_ok, dead.sav_health);
 		Assert.Equal(11, dead.sav_vit);
 		Assert.Equal(50, p.Team(0).sav_gold);
+		p.Keys("b up up up a a a b b down a down a a wait");
+		Assert.Equal(eHealth.e000_ok, dead.sav_health);
+		p.Keys("b a down a wait");
+		Assert.True(dead.get_hpNow() > 0);
 	}
 
 	[Fact]
