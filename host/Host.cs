@@ -131,7 +131,26 @@ public class Host
 
 	public void Keys(string line)
 	{
-		foreach (string k in line.Split(' ', System.StringSplitOptions.RemoveEmptyEntries)) { Press(k.ToLowerInvariant()); }
+		string[] words = line.Split(' ', System.StringSplitOptions.RemoveEmptyEntries);
+		if (words.Length > 0 && words[0] == "set") { setField(words); return; }
+		foreach (string k in words) { Press(k.ToLowerInvariant()); }
+	}
+
+	/// "set SCRIPT.FIELD VALUE": sets that public field of the script on "mastor", as ticking it in
+	/// Unity's inspector while playing does, then runs the frames that follow a key.
+	void setField(string[] words)
+	{
+		string[] sf = (words.Length == 3 ? words[1] : "").Split('.');
+		Component c = master.gameObject.components.Find(k => k.GetType().Name == sf[0]);
+		FieldInfo f = (c == null || sf.Length != 2) ? null : c.GetType().GetField(sf[1]);
+		System.ComponentModel.TypeConverter tc = f == null ? null : System.ComponentModel.TypeDescriptor.GetConverter(f.FieldType);
+		if (tc == null || !tc.IsValid(words[2]))
+		{
+			System.Console.Out.WriteLine("set: no such script field on mastor, or not its kind of value: " + string.Join(' ', words));
+			return;
+		}
+		f.SetValue(c, tc.ConvertFromInvariantString(words[2]));
+		Frames(idleFrames);
 	}
 
 	/// The text of every Text active in the hierarchy, by window, and the maze line.

@@ -1,5 +1,5 @@
 // The start: builds the game's scene and plays it from standard input, a line of key words at a
-// time (a b x start esc up down left right wait), printing the screen's text after each line.
+// time (a b x start esc up down left right wait, or a set line), printing the screen's text after each line.
 public static class Program
 {
 	public static void Main(string[] args)
@@ -12,8 +12,9 @@ public static class Program
 		string line;
 		while (!UnityEngine.Application.isQuitting && (line = System.Console.ReadLine()) != null)
 		{
+			System.Console.Out.Write("----\n");
 			host.Keys(line);
-			System.Console.Out.Write("----\n" + host.Screen());
+			System.Console.Out.Write(host.Screen());
 		}
 	}
 }

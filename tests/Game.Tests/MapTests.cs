@@ -12,8 +12,8 @@ public class MapTests
 		return sb.ToString();
 	}
 
-	// The export through mapDatM1C's debug flags equals the committed .dat, and a floor read from
-	// its .dat has the same squares as from its text. GAME_MAPS_UPDATE=1 writes the export over them.
+	// Through the host's set lines, as a user ticks the tools: the export of each floor's text map
+	// equals the shipped .dat, and the floor read back from it has the same squares.
 	[Fact]
 	public void EachFloorExportsAndLoadsBothWaysAlike()
 	{
@@ -21,42 +21,37 @@ public class MapTests
 		mapDatM1C mdm = p.m.al_mdm1c;
 		for (int n = 1; n <= 6; n++)
 		{
-			mdm.debug_flr = -n;
-			mdm.debug_do_forceSetFloorNum = -n;
-			mdm.debug_do_forceSetFloorF = true;
-			p.host.Frames(1);
-			Assert.Equal(-n, p.m.al_nowMCFloor);
+			p.Keys("set mapDatM1C.debug_flr -" + n);
+			p.Keys("set mapDatM1C.debug_do_forceSetFloorNum -" + n);
+			p.Keys("set mapDatM1C.debug_do_forceSetFloorF true");
 			string fromTex = Squares(mdm);
-			mdm.debug_do_saveF = true;
-			p.host.Frames(1);
+			p.Keys("set mapDatM1C.debug_do_saveF true");
 			string name = "StreamingAssets/f0" + n + ".dat";
-			string committed = Path.Combine(Play.Repo(), "Assets", name);
-			if (System.Environment.GetEnvironmentVariable("GAME_MAPS_UPDATE") == "1") { File.Copy(Path.Combine(p.dir, name), committed, true); }
-			Assert.Equal(File.ReadAllBytes(committed), File.ReadAllBytes(Path.Combine(p.dir, name)));
+			Assert.Equal(File.ReadAllBytes(Path.Combine(Play.Repo(), "Assets", name)), File.ReadAllBytes(Path.Combine(p.dir, name)));
 
-			mdm.debug_do_forceSetFloorF = true;
-			mdm.debug_do_forceSetFloorNum = -1 - n % 6;
-			p.host.Frames(1);
-			mdm.debug_loadFloor_fromDat = true;
-			p.m.al_nowMCFloor = -n;
-			mdm.update_Floor(-n);
+			p.Keys("set mapDatM1C.debug_do_forceSetFloorNum " + (-1 - n % 6));
+			p.Keys("set mapDatM1C.debug_do_forceSetFloorF true");
+			p.Keys("set mapDatM1C.debug_loadFloor_fromDat true");
+			p.Keys("set mapDatM1C.debug_do_forceSetFloorNum -" + n);
+			p.Keys("set mapDatM1C.debug_do_forceSetFloorF true");
 			Assert.Equal(fromTex, Squares(mdm));
-			mdm.debug_loadFloor_fromDat = false;
+			p.Keys("set mapDatM1C.debug_loadFloor_fromDat false");
 		}
 	}
 
 	[Fact]
-	public void LoadStage2ReloadsAFloorOnRequest()
+	public void LoadStage2ReloadsAFloorAndAFloorIsForcedOnRequest()
 	{
 		Play p = new Play(true).Party(1).Maze();
-		LoadStage2 ls2 = p.m.GetComponent<LoadStage2>();
 		mapDatCore2 chamber = p.m.al_mdm1c.s_mapDC2[7, 1];
 		chamber.doFlug = false;
-		ls2.floorNum = -1;
-		ls2.doFlug = true;
-		p.host.Frames(1);
-		Assert.False(ls2.doFlug);
+		p.Keys("set LoadStage2.floorNum -1");
+		p.Keys("set LoadStage2.doFlug true");
+		Assert.False(p.m.GetComponent<LoadStage2>().doFlug);
 		Assert.True(chamber.doFlug);
 		Assert.Equal(eFloorTypeA.e023_BurialChamber, chamber.eftA);
+		p.Keys("set mapDatM1C.debug_flr -5");
+		p.Keys("set mapDatM1C.debug_do_forceSetFloorNum -5");
+		Assert.Contains("[迷宮] B5F", p.Keys("set mapDatM1C.debug_do_forceSetFloorF true"));
 	}
 }
