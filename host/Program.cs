@@ -1,5 +1,6 @@
 // The start: builds the game's scene and plays it from standard input, a line of key words at a
-// time (a b x start esc up down left right wait, or a set line), printing the screen's text after each line.
+// time (a b x start esc up down left right wait) or a set line, printing the screen's text after
+// each line.
 public static class Program
 {
 	public static void Main(string[] args)
