@@ -142,7 +142,8 @@ public class basicSaveData : MonoBehaviour {
 		// With no save file present, nothing changes and the current values remain.
 		if (!File.Exists(FilePath)) { return; }
 		FileStream BinaryFile = new FileStream(FilePath, FileMode.Open, FileAccess.ReadWrite);
-		BinaryReader Reader = new BinaryReader(BinaryFile);
+		// A short file throws partway; the using still closes it.
+		using BinaryReader Reader = new BinaryReader(BinaryFile);
 		al_sMt.sav_fpsDrawF = Reader.ReadBoolean();
 
 		for(i = 0; i < al_sMt.al_cb.sCla.get_listCha_max (); i++){

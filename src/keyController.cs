@@ -81,7 +81,7 @@ public class keyController : MonoBehaviour {
 		string ans = "Fire1";
 		switch (ekn) {
 		case eKeyName.Y_1P:
-			ans = "ButtonA";
+			ans = "ButtonY";
 			break;
 		case eKeyName.B_1P:
 			ans = "ButtonB";
@@ -93,10 +93,10 @@ public class keyController : MonoBehaviour {
 			ans = "ButtonX";
 			break;
 		case eKeyName.L_1P:
-			ans = "ButtonA";
+			ans = "ButtonL";
 			break;
 		case eKeyName.R_1P:
-			ans = "ButtonA";
+			ans = "ButtonR";
 			break;
 		case eKeyName.St_1P:
 			ans = "Start";
@@ -228,6 +228,10 @@ public class keyController : MonoBehaviour {
 			}
 
 		} else {
+			// A push on the frame after the release frame starts a new count.
+			if (cap.puttingCountNow < 0) {
+				cap.puttingCountNow = 0;
+			}
 			cap.puttingCountNow++;
 		}
 

@@ -344,9 +344,8 @@ public class mapDatCore : MonoBehaviour {
 	// ライト オブジェクトのアクティブ状態をフラグで変更
 	void set_Active_l(GameObject gb1,bool flug_l){
 
-		// SetActive is called only when the state has to change. The check uses activeInHierarchy,
-		// so a child under an inactive parent is still asked to activate.
-		if (gb1.activeInHierarchy) {
+		// SetActive is called only when the object's own state has to change, whatever its parent's.
+		if (gb1.activeSelf) {
 			if (flug_l == false) {
 				gb1.SetActive (flug_l);
 			}

@@ -142,7 +142,7 @@ public class mapDatM1C : MonoBehaviour {
 			debug_do_forceSetFloorF = false;
 			// Sets the current floor before the refresh, because wall letter codes and the file
 			// name both read it.
-			al_sMt.al_nowMCFloor = debug_flr;
+			al_sMt.al_nowMCFloor = debug_do_forceSetFloorNum;
 			update_Floor (debug_do_forceSetFloorNum);
 		}
 	}

@@ -4145,7 +4145,7 @@ public class masterS : MonoBehaviour {
 		keyAct_kasolA_A();
 		
 		//決定
-		if(al_keyC.get_ButtonDown(eKeyName.A_1P))
+		if(al_keyC.get_ButtonDown(eKeyName.A_1P) && al_kasolMaxA>0)
 		{
 			i1=al_TempChaListA[al_kasolNowA];
 			if(pTeamNum<i_pcTeam.Length && al_cb.s_charaPC[i1].cheack_InPartyF_atDungeon_forDungeon())
@@ -4680,6 +4680,9 @@ public class masterS : MonoBehaviour {
 		//enemy
 		if(mc1.emt==eMagicTarget.e004_enemy_one || mc1.emt==eMagicTarget.e005_enemy_group)
 		{
+			// The living groups are listed here too, as fight does: no one may have picked fight yet.
+			eTeamNum=0;
+			for(int i1=0;i1<i_ecTeam.Length;i1++){if(al_mob.s_monC1[i1].get_enemyNumNow()>0){i_ecTeam[eTeamNum]=i1;eTeamNum++;}}
 			phaseCounterIntA=1001;
 			al_kasolMaxA=eTeamNum;
 			keyAct_kasolA_A();

@@ -436,7 +436,7 @@ public class monsterCore1 : MonoBehaviour {
 		{
 			i1 = 	al_sMt.i_chAtked2[ count2 ];
 			
-			if(cheack_monsLive(i1)){
+			if(count2 < al_sMt.al_chAtkedNum && cheack_monsLive(i1)){
 				count_l = count2;
 				count2 = 1000000;
 				aliveF = true;

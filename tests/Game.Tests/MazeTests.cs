@@ -68,19 +68,24 @@ public class MazeTests
 		p.Keys("b down down down a a");
 		Assert.Equal(2, p.m.pTeamNum);
 		Assert.Same(first, p.Team(1));
+		p.Keys("a a a");
+		Assert.Equal(4, p.m.pTeamNum);
+		Assert.Equal(ePhase.e341_Camp1_4_1, p.m.al_ep);
 	}
 
-	// masterS reads the empty pick-up list at the cursor -1: the scene logs it and plays on, as Unity does.
+	// With its cursor put at -1, masterS reads the guild list out of range: the scene logs it and
+	// plays on, as Unity does.
 	[Fact]
 	public void AFaultInAScriptIsLoggedAndTheGamePlaysOn()
 	{
-		Play p = new Play().Start().Party(1);
-		p.m.debug_noEncountF = true;
-		p.Keys("down down down down down a wait down down down a a");
+		Play p = new Play().Start();
+		p.Keys("a a");
+		p.m.al_kasolNowA = -1;
+		p.Keys("a");
 		Assert.IsType<System.IndexOutOfRangeException>(Assert.Single(UnityEngine.Scene.logged));
 		UnityEngine.Scene.logged.Clear();
 		p.Keys("b");
-		Assert.Equal(ePhase.e301_Camp1, p.m.al_ep);
+		Assert.Equal(ePhase.e032_girudo1, p.m.al_ep);
 	}
 
 	[Fact]

@@ -61,5 +61,14 @@ public class TitleTests
 		UnityEngine.Input.SetAxis("Vertical", 0f);
 		p.host.Frames(30);
 		Assert.Equal(4, p.m.al_kasolNowA);
+		UnityEngine.Input.SetAxis("Vertical", 1f);
+		p.host.Frames(1);
+		UnityEngine.Input.SetAxis("Vertical", 0f);
+		p.host.Frames(1);
+		UnityEngine.Input.SetAxis("Vertical", 1f);
+		p.host.Frames(1);
+		UnityEngine.Input.SetAxis("Vertical", 0f);
+		p.host.Frames(30);
+		Assert.Equal(2, p.m.al_kasolNowA);
 	}
 }
