@@ -49,7 +49,8 @@ public class TitleTests
 		Assert.True(UnityEngine.Application.isQuitting);
 	}
 
-	// keyController repeats a held direction: at once, after 30 frames, then every 12.
+	// keyController repeats a held direction: at once, after 30 frames, then every 12; a push on
+	// the frame after a one-frame release is a new press.
 	[Fact]
 	public void HoldingADirectionRepeatsTheCursor()
 	{
