@@ -112,7 +112,7 @@ public class basicSaveData : MonoBehaviour {
 
 			for(j = 0; j < al_sMt.al_cb.s_charaPC[i].sav_having.Length; j++){
 				Writer.Write((int)al_sMt.al_cb.s_charaPC[i].sav_having[j].eil);
-				Writer.Write((bool)al_sMt.al_cb.s_charaPC[i].sav_having[j].revealF);
+				Writer.Write(al_sMt.al_cb.s_charaPC[i].sav_having[j].revealF);
 			}
 
 			Writer.Write(al_sMt.al_cb.s_charaPC[i].sav_equipWeapon);

@@ -370,7 +370,7 @@ public class mapDatM1C : MonoBehaviour {
 				// 壁
 				writeBinary.Write ((int)s_mapDC1UD[X,Y].al_ewt);
 				writeBinary.Write ((int)s_mapDC1UD[X,Y].al_need_keyOpenItem);
-				writeBinary.Write ((bool)s_mapDC1UD[X,Y].al_wallInvisibleF);
+				writeBinary.Write (s_mapDC1UD[X,Y].al_wallInvisibleF);
 			}
 		}
 		for (int X = 0; X < s_mapDC1LR.GetLength (0); X++) {
@@ -379,7 +379,7 @@ public class mapDatM1C : MonoBehaviour {
 				// 壁
 				writeBinary.Write ((int)s_mapDC1LR[X,Y].al_ewt);
 				writeBinary.Write ((int)s_mapDC1LR[X,Y].al_need_keyOpenItem);
-				writeBinary.Write ((bool)s_mapDC1LR[X,Y].al_wallInvisibleF);
+				writeBinary.Write (s_mapDC1LR[X,Y].al_wallInvisibleF);
 			}
 		}
 		for (int X = 0; X < s_mapDC2.GetLength (0); X++) {
@@ -387,10 +387,10 @@ public class mapDatM1C : MonoBehaviour {
 
 				// 床
 				writeBinary.Write ((int)s_mapDC2[X,Y].eftA);
-				writeBinary.Write ((bool)s_mapDC2[X,Y].darkZoneF);
-				writeBinary.Write ((int)s_mapDC2[X,Y].flugBNum);
-				writeBinary.Write ((int)s_mapDC2[X,Y].iventNum);
-				writeBinary.Write ((bool)s_mapDC2[X,Y].al_iventObjF);
+				writeBinary.Write (s_mapDC2[X,Y].darkZoneF);
+				writeBinary.Write (s_mapDC2[X,Y].flugBNum);
+				writeBinary.Write (s_mapDC2[X,Y].iventNum);
+				writeBinary.Write (s_mapDC2[X,Y].al_iventObjF);
 			}
 		}
 
@@ -432,7 +432,7 @@ public class mapDatM1C : MonoBehaviour {
 				// 壁
 				s_mapDC1UD[X,Y].al_ewt=(eWallType) binaryReader.ReadInt32();
 				s_mapDC1UD[X,Y].al_need_keyOpenItem=(eItemList) binaryReader.ReadInt32();
-				s_mapDC1UD[X,Y].al_wallInvisibleF=(bool) binaryReader.ReadBoolean();
+				s_mapDC1UD[X,Y].al_wallInvisibleF=binaryReader.ReadBoolean();
 			}
 		}
 
@@ -442,7 +442,7 @@ public class mapDatM1C : MonoBehaviour {
 				// 壁
 				s_mapDC1LR[X,Y].al_ewt=(eWallType) binaryReader.ReadInt32();
 				s_mapDC1LR[X,Y].al_need_keyOpenItem=(eItemList) binaryReader.ReadInt32();
-				s_mapDC1LR[X,Y].al_wallInvisibleF=(bool) binaryReader.ReadBoolean();
+				s_mapDC1LR[X,Y].al_wallInvisibleF=binaryReader.ReadBoolean();
 			}
 		}
 
@@ -451,10 +451,10 @@ public class mapDatM1C : MonoBehaviour {
 
 				// 床
 				s_mapDC2[X,Y].eftA		=		(eFloorTypeA)binaryReader.ReadInt32();
-				s_mapDC2[X,Y].darkZoneF	=		(bool)binaryReader.ReadBoolean();
-				s_mapDC2[X,Y].flugBNum	=		(int)binaryReader.ReadInt32();
-				s_mapDC2[X,Y].iventNum	=		(int)binaryReader.ReadInt32();
-				s_mapDC2[X,Y].al_iventObjF	=		(bool)binaryReader.ReadBoolean();
+				s_mapDC2[X,Y].darkZoneF	=		binaryReader.ReadBoolean();
+				s_mapDC2[X,Y].flugBNum	=		binaryReader.ReadInt32();
+				s_mapDC2[X,Y].iventNum	=		binaryReader.ReadInt32();
+				s_mapDC2[X,Y].al_iventObjF	=		binaryReader.ReadBoolean();
 				// テキストから読む時と同じく、前の階のフラグを残さない
 				s_mapDC2[X,Y].doFlug	=		true;
 			}
