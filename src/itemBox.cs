@@ -14,7 +14,7 @@ public class itemBox : MonoBehaviour {
 	{
 		// Fills one entry per eItemList value, where the array index is the enum value cast back,
 		// from 0 to 104.
-		ic = new itemCore1[105];
+		ic = new itemCore1[(int)eItemList.e_max];
 
 		for (int i = 0; i < ic.Length; i++) {
 			ic[i].setUp_Top((eItemList)i);

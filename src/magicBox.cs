@@ -817,20 +817,20 @@ public class magicBox : MonoBehaviour {
 	public void awaking () {
         // Array elements are structs and start with default values, so calling a setter on one
         // fills it in place inside the array.
-        al_MLv1 = new magicCore1[3];
-        al_MLv2 = new magicCore1[2];
-        al_MLv3 = new magicCore1[2];
-        al_MLv4 = new magicCore1[3];
-        al_MLv5 = new magicCore1[3];
-        al_MLv6 = new magicCore1[3];
-        al_MLv7 = new magicCore1[2];
-        al_PLv1 = new magicCore1[5];
-        al_PLv2 = new magicCore1[4];
-        al_PLv3 = new magicCore1[4];
-        al_PLv4 = new magicCore1[4];
-        al_PLv5 = new magicCore1[6];
-        al_PLv6 = new magicCore1[3];
-        al_PLv7 = new magicCore1[2];
+        al_MLv1 = new magicCore1[(int)eMagicMLv1.max];
+        al_MLv2 = new magicCore1[(int)eMagicMLv2.max];
+        al_MLv3 = new magicCore1[(int)eMagicMLv3.max];
+        al_MLv4 = new magicCore1[(int)eMagicMLv4.max];
+        al_MLv5 = new magicCore1[(int)eMagicMLv5.max];
+        al_MLv6 = new magicCore1[(int)eMagicMLv6.max];
+        al_MLv7 = new magicCore1[(int)eMagicMLv7.max];
+        al_PLv1 = new magicCore1[(int)eMagicPLv1.max];
+        al_PLv2 = new magicCore1[(int)eMagicPLv2.max];
+        al_PLv3 = new magicCore1[(int)eMagicPLv3.max];
+        al_PLv4 = new magicCore1[(int)eMagicPLv4.max];
+        al_PLv5 = new magicCore1[(int)eMagicPLv5.max];
+        al_PLv6 = new magicCore1[(int)eMagicPLv6.max];
+        al_PLv7 = new magicCore1[(int)eMagicPLv7.max];
         
         // The spell's position in the list is fixed by its array index, not by the order of these
         // calls. For example Katino is set before Mogref but still sits at index 2.

@@ -266,14 +266,14 @@ public class masterS : MonoBehaviour {
 		}
 		al_TCharListANumMax=0;
 		
-		al_tempClassFlug=new bool[8];
+		al_tempClassFlug=new bool[(int)eChaClass.e_max];
 		for(int i1=0;i1<al_tempClassFlug.Length;i1++)
 		{
 			al_tempClassFlug[i1]=false;
 		}
-		al_tempClassCounterMax=8;
+		al_tempClassCounterMax=(int)eChaClass.e_max;
 		
-		al_shopList=new int[105];
+		al_shopList=new int[(int)eItemList.e_max];
 		init_shopList();
 		al_shopScroll=0;
 		
