@@ -100,9 +100,7 @@ public class charaBox : MonoBehaviour {
 		al_oMt = GameObject.Find ("mastor");
 		al_sMt = al_oMt.GetComponent<masterS> ();
 		//複数体の生成
-		int num = 20;
-
-		o_charaPC = new GameObject[num];
+		o_charaPC = new GameObject[20];
 		s_charaPC = new charaCore1[o_charaPC.Length];
 
 		for(int i = 0; i < o_charaPC.Length; i++){

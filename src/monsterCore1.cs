@@ -531,7 +531,7 @@ public class monsterCore1 : MonoBehaviour {
 
 			break;
 		case eMagicEffect.e006_RecoverPaaly:
-			// These compare enum order, so every health at or below e003_paraly (or e004_petrf) is
+			// These compare enum order, so every health at or below e003_paraly (or e004_petrif) is
 			// cured, including ok.
 			if( (int)eh[i1] <= (int)eHealth.e003_paraly){
 				eh[i1] = eHealth.e000_ok;
