@@ -2016,9 +2016,8 @@ public class masterS : MonoBehaviour {
 		// used as the starting facing.
 		int randomDirection1=Random.Range(0,4);//0から4の間、入り口となる方向を指定する変数
 		
-		// Increments the counter once per frame. The assignment adds nothing beyond the prefix
-		// increment.
-		if((phaseCounterIntA=++phaseCounterIntA)>discsionCount)//時間	
+		// Increments the counter once per frame.
+		if(++phaseCounterIntA>discsionCount)//時間	
 		{
 			changePhaseA(ePhase.e301_Camp1);
 			
