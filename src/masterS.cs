@@ -4681,7 +4681,13 @@ public class masterS : MonoBehaviour {
 		{
 			// The living groups are listed here too, as fight does: no one may have picked fight yet.
 			eTeamNum=0;
-			for(int i1=0;i1<i_ecTeam.Length;i1++){if(al_mob.s_monC1[i1].get_enemyNumNow()>0){i_ecTeam[eTeamNum]=i1;eTeamNum++;}}
+			for(int i1=0;i1<i_ecTeam.Length;i1++)
+			{
+				if(al_mob.s_monC1[i1].get_enemyNumNow()>0)
+				{
+					i_ecTeam[eTeamNum]=i1;eTeamNum++;
+				}
+			}
 			phaseCounterIntA=1001;
 			al_kasolMaxA=eTeamNum;
 			keyAct_kasolA_A();
